@@ -753,6 +753,7 @@ namespace CTDT_CN_DangKyLichHocSV
             // 
             // dataGridView_dsMonTuChon
             // 
+            this.dataGridView_dsMonTuChon.AllowUserToAddRows = false;
             this.dataGridView_dsMonTuChon.AutoGenerateColumns = false;
             this.dataGridView_dsMonTuChon.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView_dsMonTuChon.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {

@@ -205,11 +205,10 @@ namespace CTDT_CN_DangKyLichHocSV
                         _danhSachTenMonQuiDinh.Add(tbl_danhSachMonQuiDinh.Rows[i][1].ToString());
                         _soTinChiQuiDinh += Convert.ToInt16(tbl_danhSachMonQuiDinh.Rows[i][2].ToString());
                     }
-                    // Elective budget is the term's allowed credits minus the required courses'
-                    // credits. For example, 20 allowed minus 14 required gives 6. It is set only
-                    // when at least one required course exists.
-                    _soTinChiTuChon = _soTinChiChoPhep - _soTinChiQuiDinh;
                 }
+                // Elective budget is the term's allowed credits minus the required courses'
+                // credits. For example, 20 allowed minus 14 required gives 6.
+                _soTinChiTuChon = _soTinChiChoPhep - _soTinChiQuiDinh;
 
                 labelControl_tenCTDT.Text = _tenCTDT;
                 labelControl_tongTinChiCTDT.Text = _soTinChiTongCTDT.ToString();
@@ -308,10 +307,10 @@ namespace CTDT_CN_DangKyLichHocSV
             kiemTra = (this.kiemTra(_khoaFlag, _nganhFlag, _lopFlag, _sinhVienFlag) != 1);
             if (!kiemTra)
             {
-                // A course is accepted only when its credits are strictly below the remaining
-                // elective credits. With 6 remaining, a 6-credit course is refused and a 4-credit
-                // course is accepted, leaving 2.
-                kiemTra = (_tinChiChon >= _soTinChiTuChon);
+                // A course is accepted when its credits do not exceed the remaining elective
+                // credits. With 6 remaining, a 6-credit course is accepted, leaving 0, and a
+                // 7-credit course is refused.
+                kiemTra = (_tinChiChon > _soTinChiTuChon);
                 if (!kiemTra)
                 {
                     kiemTra = (kiemTraMonTrung(_maMonChon, _danhSachMaMonTuChon) != 1);

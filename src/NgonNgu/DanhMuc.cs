@@ -1,0 +1,7 @@
+namespace NgonNgu
+{
+    public static class DanhMuc
+    {
+        public static string thongBao = "Thông báo";
+    }
+}
