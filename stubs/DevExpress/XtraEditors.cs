@@ -144,10 +144,11 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        protected override void OnSelectionChangeCommitted(EventArgs e)
+        // A pick by mouse or keyboard. Showing EditValue selects its own row, which changes nothing.
+        protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            base.OnSelectionChangeCommitted(e);
-            if (SelectedIndex >= 0)
+            base.OnSelectedIndexChanged(e);
+            if (SelectedIndex >= 0 && SelectedIndex < _danhSachGiaTri.Count)
             {
                 EditValue = _danhSachGiaTri[SelectedIndex];
             }
