@@ -58,7 +58,7 @@ namespace DevExpress.XtraEditors.Repository
         {
         }
 
-        public virtual void EndInit()
+        public void EndInit()
         {
         }
     }
@@ -95,11 +95,6 @@ namespace DevExpress.XtraEditors.Repository
                 }
                 danhSach_ListChanged(this, EventArgs.Empty);
             }
-        }
-
-        public override void EndInit()
-        {
-            danhSach_ListChanged(this, EventArgs.Empty);
         }
 
         private void danhSach_ListChanged(object sender, EventArgs e)
