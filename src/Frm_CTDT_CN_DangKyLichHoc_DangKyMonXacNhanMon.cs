@@ -63,10 +63,13 @@ namespace CTDT_CN_DangKyLichHocSV
                 _danhSachMaMonTuChon = new List<string>();
                 _danhSachTenMonTuChon = new List<string>();
 
-                // Any failure here is swallowed, leaving the faculty list empty.
+                // A failure here is shown to the user; the faculty list stays empty.
                 phongBanTableAdapter.Fill_thongTinKhoa(qLTDHDataSet.PhongBan, true);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, NgonNgu.DanhMuc.thongBao);
+            }
         }
 
         private void comboBoxEdit_khoa_EditValueChanged(object sender, EventArgs e)
@@ -154,11 +157,15 @@ namespace CTDT_CN_DangKyLichHocSV
             kiemTra = (this.kiemTra(_khoaFlag, _nganhFlag, _lopFlag, _sinhVienFlag) != 1);
             if (!kiemTra)
             {
-                // Required and group lists are rebuilt for each student. The elective picks and
-                // the cursor are not touched here.
+                // Required and group lists are rebuilt for each student, and the previous
+                // student's elective picks and shown electives are dropped. The cursor is not
+                // touched here.
                 _soTinChiQuiDinh = 0;
                 _danhSachMaMonQuiDinh.Clear();
                 _danhSachTenMonQuiDinh.Clear();
+                _danhSachMaMonTuChon.Clear();
+                _danhSachTenMonTuChon.Clear();
+                qLTDHDataSet.danhSachMonTuChon.Clear();
                 _danhSachMaNhomMon.Clear();
                 _danhSachTenNhomMon.Clear();
 
