@@ -111,7 +111,7 @@ public class DangKyMonTests
             Assert.Equal(new[] { ThoiKhoaBieu._banCoDongYChon + "Cơ sở dữ liệu" }, DangKyDong(f, 0, Co));
             Assert.Equal("0", chu(f, "labelControl_tinChiConLai"));
             Assert.Equal(new[] { "MH03" }, ((Frm_CTDT_CN_DangKyLichHoc_DangKyMonXacNhanMon)f)._danhSachMaMonTuChon);
-            // A student of another programme starts with no picks and none of that programme's electives shown.
+            // A student of another programme starts with no picks and none of the previous programme's electives shown.
             Tim<GridLookUpEdit>(f, "comboBoxEdit_lop").EditValue = "L02";
             Tim<GridLookUpEdit>(f, "comboBoxEdit_sinhVien").EditValue = "SV03";
             Assert.Equal("12", chu(f, "labelControl_tinChiConLai"));
